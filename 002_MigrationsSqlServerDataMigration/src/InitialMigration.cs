@@ -1,0 +1,9 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Migrations.SqlServer.Data.Migrations;
+
+public partial class InitialMigration : Migration
+{
+}
