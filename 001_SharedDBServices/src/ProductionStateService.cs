@@ -23,3 +23,13 @@ public class ProductionStateService : BaseDBEntityService<ProductionState>, IPro
     {
     }
 }
+
+public class BaseDBEntityService<T>(AppDbContext dbContext, IRepository repository, IEntityEventStore entityEventStore) where T : class
+{
+    public void Add(T entity)
+    {
+        repository.Set<T>().Add(entity);
+        dbContext.SaveChanges();
+        entityEventStore.Add($"{entity} added");
+    }
+}

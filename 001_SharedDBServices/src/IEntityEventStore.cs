@@ -1,0 +1,6 @@
+namespace Shared.Events.Interfaces;
+
+public interface IEntityEventStore
+{
+    void Add(string entityEvent);
+}

@@ -1,0 +1,3 @@
+namespace Shared.Interfaces;
+
+public interface IProductionStateService;

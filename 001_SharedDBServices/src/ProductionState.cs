@@ -1,0 +1,3 @@
+namespace Shared.Data.Entities;
+
+public record ProductionState(int Id, string Name);
